@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class OuvrirCoffre : MonoBehaviour
+{
+    public bool openDoor;
+}
